@@ -2,9 +2,7 @@ using System;
 using Fungus;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace ST.FungusExtension.Commands;

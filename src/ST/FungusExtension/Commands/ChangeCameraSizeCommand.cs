@@ -3,9 +3,7 @@ using DG.Tweening;
 using Fungus;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
 using ST.Cameras.Domain;
 
 namespace ST.FungusExtension.Commands;

@@ -1,5 +1,4 @@
 using Fungus;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using ST.Effects.ApplicationBusinessRules;
 using System;
 using UnityEngine;

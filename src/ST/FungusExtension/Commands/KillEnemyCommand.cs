@@ -3,8 +3,6 @@ using Fungus;
 using ST.Effects.ApplicationBusinessRules;
 using ST.Visuals.Components;
 using Cysharp.Threading.Tasks;
-using ST.Camera.Domain;
-using ST.LossScenes.ApplicationBusinessRules;
 namespace ST.FungusExtension.Commands
 {
     public class KillEnemyCommand : Command

@@ -3,7 +3,6 @@ using Fungus;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using UnityEngine;
 
 namespace ST.FungusExtension.Commands;

@@ -15,7 +15,7 @@ namespace ST.FungusExtension.Commands
 			ShowAndHide
 		}
 
-		private IWhiteOutEffect _whiteOutEffect;
+		public IWhiteOutEffect _whiteOutEffect;
 
         [SerializeField]
 		[HideInInspector]
