@@ -166,7 +166,7 @@ public static unsafe class Program
         Run("KillEnemyCommand", () =>
         {
             var character = new BaseTalkingCharacter();
-            new KillEnemyCommand(IntPtr.Zero) { character = character, _whiteOutEffect = whiteOut }.Execute();
+            Play(new KillEnemyCommand(IntPtr.Zero) { character = character, _whiteOutEffect = whiteOut });
             return $"said {string.Join(", ", character.Said)}; screen: {whiteOut.Shown[^1]}";
         });
 

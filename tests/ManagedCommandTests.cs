@@ -104,19 +104,18 @@ public class ManagedCommandTests
     }
 
     [Fact]
-    public void KillEnemyCommand_TalksHidesTheWhiteOutAtOnceThenTalks()
+    public void KillEnemyCommand_TalksHidesTheWhiteOutAtOnceThenTalksThenContinues()
     {
         var character = new BaseTalkingCharacter();
         var probe = new HideProbe { Character = character };
         var command = new KillEnemyCommand(IntPtr.Zero) { character = character, _whiteOutEffect = probe };
 
-        command.Execute();
+        Play(command);
         Assert.Equal(new[] { "Chara11 line 2", "Chara11 line 10" }, character.Said);
         Assert.Equal(1, probe.LinesBeforeHide);
-        Assert.True(command.IsExecuting);
 
         var alone = new KillEnemyCommand(IntPtr.Zero) { character = new BaseTalkingCharacter() };
-        alone.Execute();
+        Play(alone);
         Assert.Equal(new[] { "Chara11 line 2", "Chara11 line 10" }, alone.character.Said);
     }
 }

@@ -14,7 +14,7 @@ namespace ST.FungusExtension.Commands
 
         /// <summary>
         /// The steps run in order: the white-out lifts only after the first line finishes, and a
-        /// missing effect skips just that step.
+        /// missing effect skips just that step. Continue runs after the last line.
         /// </summary>
         public override async void OnEnter()
         {
@@ -30,6 +30,7 @@ namespace ST.FungusExtension.Commands
             // ---------- メッセージ表示 -----------
             await this.character.Talking("Chara11", 10);
 
+            this.Continue();
         }
     }
 }
