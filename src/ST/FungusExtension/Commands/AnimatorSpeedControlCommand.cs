@@ -54,26 +54,24 @@ public class AnimatorSpeedControlCommand : Command
 	{
 		// Throws before any native call if this wrapper holds no native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr inst = default(IntPtr);
-		IntPtr* intPtr = null;
+		IntPtr exception = default(IntPtr);
 		// Dispatch goes through the object's virtual method lookup, so a native override in a
 		// subclass runs instead of this class's body.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref inst);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		// A native exception is rethrown here as a managed one. Without this check it would go
 		// unnoticed.
-		Il2CppException.RaiseExceptionIfNecessary(inst);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe override Color GetButtonColor()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr inst = default(IntPtr);
-		IntPtr* intPtr = null;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetButtonColor_Public_Virtual_Color_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref inst);
-		Il2CppException.RaiseExceptionIfNecessary(inst);
+		IntPtr exception = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetButtonColor_Public_Virtual_Color_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns the Color boxed, so it is unboxed and the struct is read out.
-		return *(Color*)(void*)IL2CPP.il2cpp_object_unbox(val);
+		return *(Color*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -81,12 +79,11 @@ public class AnimatorSpeedControlCommand : Command
 	public unsafe override string GetSummary()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr inst = default(IntPtr);
-		IntPtr* intPtr = null;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSummary_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref inst);
-		Il2CppException.RaiseExceptionIfNecessary(inst);
+		IntPtr exception = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSummary_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native string result is converted to a managed string before returning.
-		return IL2CPP.Il2CppStringToManaged(val);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	static AnimatorSpeedControlCommand()
@@ -118,9 +115,8 @@ public class AnimatorSpeedControlCommand : Command
 	{
 		// The chained constructor has already allocated the native object. This call runs its
 		// native constructor so its field defaults are set.
-		IntPtr inst = default(IntPtr);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref inst);
-		Il2CppException.RaiseExceptionIfNecessary(inst);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

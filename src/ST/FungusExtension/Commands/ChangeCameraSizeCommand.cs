@@ -109,25 +109,23 @@ public class ChangeCameraSizeCommand : Command
 	public unsafe override void OnEnter()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr inst = default(IntPtr);
-		IntPtr* intPtr = null;
+		IntPtr exception = default(IntPtr);
 		// Virtual lookup means a native override of OnEnter is the one invoked.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref inst);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		// Any native exception raised while entering the command surfaces here as a managed
 		// exception.
-		Il2CppException.RaiseExceptionIfNecessary(inst);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void OnEnd()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr inst = default(IntPtr);
-		IntPtr* intPtr = null;
+		IntPtr exception = default(IntPtr);
 		// OnEnd is private, so it is invoked through its method pointer directly with no virtual
 		// lookup.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnd_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref inst);
-		Il2CppException.RaiseExceptionIfNecessary(inst);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnd_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -137,10 +135,9 @@ public class ChangeCameraSizeCommand : Command
 	{
 		// A fresh native object was allocated by the chained constructor. This runs its native
 		// constructor so field defaults apply before use.
-		IntPtr inst = default(IntPtr);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref inst);
-		Il2CppException.RaiseExceptionIfNecessary(inst);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -148,12 +145,11 @@ public class ChangeCameraSizeCommand : Command
 	public unsafe float _OnEnter_b__5_0()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr inst = default(IntPtr);
-		IntPtr* intPtr = null;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnEnter_b__5_0_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref inst);
-		Il2CppException.RaiseExceptionIfNecessary(inst);
+		IntPtr exception = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnEnter_b__5_0_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The float result comes back boxed and is unboxed here before returning.
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(val);
+		return *(float*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	static ChangeCameraSizeCommand()
