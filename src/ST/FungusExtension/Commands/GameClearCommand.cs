@@ -47,11 +47,11 @@ public unsafe class GameClearCommand : Command
 			{
 				nint pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				// The state is a plain int, so it is read and written directly with no barrier.
-				return *(int*)(void*)pointer;
+				return *(int*)pointer;
 			}
 			set
 			{
-				*(int*)(void*)(base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)(base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -71,17 +71,17 @@ public unsafe class GameClearCommand : Command
 			get
 			{
 				nint pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				nint num = *(nint*)(void*)pointer;
+				nint fieldValue = *(nint*)pointer;
 				// A zero pointer maps to null. Each read builds a new wrapper, so two reads of the
 				// same field are never the same managed object.
-				return (num == 0) ? null : new GameClearCommand(num);
+				return (fieldValue == 0) ? null : new GameClearCommand(fieldValue);
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are written through the GC write barrier so the collector sees
 				// the new reference; a raw pointer store here would hide it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -90,13 +90,13 @@ public unsafe class GameClearCommand : Command
 			get
 			{
 				nint pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputAction_5__2);
-				nint num = *(nint*)(void*)pointer;
-				return (num == 0) ? null : new InputAction(num);
+				nint fieldValue = *(nint*)pointer;
+				return (fieldValue == 0) ? null : new InputAction(fieldValue);
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputAction_5__2), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputAction_5__2), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -105,13 +105,13 @@ public unsafe class GameClearCommand : Command
 			get
 			{
 				nint pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__action_5__3);
-				nint num = *(nint*)(void*)pointer;
-				return (num == 0) ? null : new Action<InputAction.CallbackContext>(num);
+				nint fieldValue = *(nint*)pointer;
+				return (fieldValue == 0) ? null : new Action<InputAction.CallbackContext>(fieldValue);
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__action_5__3), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__action_5__3), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -214,13 +214,13 @@ public unsafe class GameClearCommand : Command
 		get
 		{
 			nint pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__creditRollController);
-			nint num = *(nint*)(void*)pointer;
-			return (num == 0) ? null : new CreditRollController(num);
+			nint fieldValue = *(nint*)pointer;
+			return (fieldValue == 0) ? null : new CreditRollController(fieldValue);
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__creditRollController), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__creditRollController), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -229,13 +229,13 @@ public unsafe class GameClearCommand : Command
 		get
 		{
 			nint pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mainMenuProhibit);
-			nint num = *(nint*)(void*)pointer;
-			return (num == 0) ? null : new global::ST.MainMenu.Domain.IMainMenuProhibit(num);
+			nint fieldValue = *(nint*)pointer;
+			return (fieldValue == 0) ? null : new global::ST.MainMenu.Domain.IMainMenuProhibit(fieldValue);
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mainMenuProhibit), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mainMenuProhibit), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -244,13 +244,13 @@ public unsafe class GameClearCommand : Command
 		get
 		{
 			nint pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mainMenuPermit);
-			nint num = *(nint*)(void*)pointer;
-			return (num == 0) ? null : new global::ST.MainMenu.Domain.IMainMenuPermit(num);
+			nint fieldValue = *(nint*)pointer;
+			return (fieldValue == 0) ? null : new global::ST.MainMenu.Domain.IMainMenuPermit(fieldValue);
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mainMenuPermit), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mainMenuPermit), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -259,13 +259,13 @@ public unsafe class GameClearCommand : Command
 		get
 		{
 			nint pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputActionAsset);
-			nint num = *(nint*)(void*)pointer;
-			return (num == 0) ? null : new InputActionAsset(num);
+			nint fieldValue = *(nint*)pointer;
+			return (fieldValue == 0) ? null : new InputActionAsset(fieldValue);
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputActionAsset), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputActionAsset), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -274,13 +274,13 @@ public unsafe class GameClearCommand : Command
 		get
 		{
 			nint pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__gameClear);
-			nint num = *(nint*)(void*)pointer;
-			return (num == 0) ? null : new global::ST.Stage.FrameworksAndDrivers.GameClear(num);
+			nint fieldValue = *(nint*)pointer;
+			return (fieldValue == 0) ? null : new global::ST.Stage.FrameworksAndDrivers.GameClear(fieldValue);
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__gameClear), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__gameClear), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -289,13 +289,13 @@ public unsafe class GameClearCommand : Command
 		get
 		{
 			nint pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__source);
-			nint num = *(nint*)(void*)pointer;
-			return (num == 0) ? null : new global::Il2CppSystem.Threading.CancellationTokenSource(num);
+			nint fieldValue = *(nint*)pointer;
+			return (fieldValue == 0) ? null : new global::Il2CppSystem.Threading.CancellationTokenSource(fieldValue);
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__source), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__source), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -306,11 +306,11 @@ public unsafe class GameClearCommand : Command
 			nint pointer = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_didSkip);
 			// The flag is one byte: any nonzero byte reads as true, and the setter only ever
 			// writes 1 or 0.
-			return *(byte*)(void*)pointer != 0;
+			return *(byte*)pointer != 0;
 		}
 		set
 		{
-			*(sbyte*)(void*)(base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_didSkip)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)(base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_didSkip)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
