@@ -31,16 +31,15 @@ namespace ST.FungusExtension.Commands
                 return;
             }
 
-            HeartScreenEffectCommand.EffectBehaviourType effectBehaviourType =  this.behaviourType;
-            if (effectBehaviourType == HeartScreenEffectCommand.EffectBehaviourType.Show)
+            if (this.behaviourType == EffectBehaviourType.Show)
             {
                 this._heartScreenEffect.StayHeart(this.useSound);
             }
-            else if (effectBehaviourType == HeartScreenEffectCommand.EffectBehaviourType.Hide)
+            else if (this.behaviourType == EffectBehaviourType.Hide)
             {
                 this._heartScreenEffect.HideHeartClear(-1f);
             }
-            else if (effectBehaviourType == HeartScreenEffectCommand.EffectBehaviourType.Clear)
+            else if (this.behaviourType == EffectBehaviourType.Clear)
             {
                 this._heartScreenEffect.ClearHeart();
             }
@@ -57,8 +56,7 @@ namespace ST.FungusExtension.Commands
                 return;
             }
 
-            HeartScreenEffectCommand.EffectBehaviourType effectBehaviourType = this.behaviourType;
-            if (effectBehaviourType == HeartScreenEffectCommand.EffectBehaviourType.Clear)
+            if (this.behaviourType == EffectBehaviourType.Clear)
             {
                 this._heartScreenEffect.ClearHeart();
                 this._heartScreenEffect.HideHeartClear(-1f);
@@ -67,7 +65,7 @@ namespace ST.FungusExtension.Commands
         }
         public override Color GetButtonColor()
         {
-            return new Color32(0xFD, 235, 0xFF, 0xFF);
+            return new Color32(253, 235, 255, 255);
         }
     }
 }
