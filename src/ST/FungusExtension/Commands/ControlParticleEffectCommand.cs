@@ -96,11 +96,10 @@ public class ControlParticleEffectCommand : Command
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		nint* arguments = null;
 		// The method is resolved against the object's runtime class, so a native override runs
 		// instead of this class's own slot.
 		nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_Void_0);
-		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		// Rethrows any native exception as a managed one after the call returns.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -111,9 +110,8 @@ public class ControlParticleEffectCommand : Command
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		nint* arguments = null;
 		nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSummary_Public_Virtual_String_0);
-		nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -124,8 +122,7 @@ public class ControlParticleEffectCommand : Command
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControlParticleEffectCommand>.NativeClassPtr))
 	{
 		nint exception = default;
-		nint* arguments = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }
