@@ -79,7 +79,7 @@ namespace ST.FungusExtension.Commands
 				ScreenMoveType.Show => $"Show White out. Show {showDuration} sec, effect {waitDuration} sec.",
                 ScreenMoveType.Hide => $"Hide white out. Hide {hideDuration} sec.",
 				ScreenMoveType.ShowAndHide => $"Gradation white out. Show {showDuration}, {waitDuration} sec, then hide {hideDuration} sec.",
-				_ => $"Something error.",
+				_ => "Something error.",
 			};
 		}
 
